@@ -1,0 +1,106 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Globalization;
+using System.Resources;
+using System.Runtime.CompilerServices;
+
+namespace Vidicon.Properties
+{
+	[DebuggerNonUserCode]
+	[GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
+	internal class Resources_Sv
+	{
+		internal Resources_Sv()
+		{
+		}
+
+		private static object resourceMan;
+
+		private static object resourceCulture;
+
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		internal static ResourceManager ResourceManager
+		{
+			get
+			{
+				bool flag = Resources_Sv.resourceMan == null;
+				if (flag)
+				{
+					ResourceManager resourceManager = new ResourceManager("Vidicon.Properties.Resources_Sv", typeof(Resources_Sv).Assembly);
+					Resources_Sv.resourceMan = RuntimeHelpers.GetObjectValue(resourceManager);
+				}
+				return (ResourceManager)Resources_Sv.resourceMan;
+			}
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		internal static CultureInfo Culture
+		{
+			get
+			{
+				return (CultureInfo)Resources_Sv.resourceCulture;
+			}
+			set
+			{
+				Resources_Sv.resourceCulture = value;
+			}
+		}
+
+		internal static string ExhibitionStand
+		{
+			get
+			{
+				return Resources_Sv.ResourceManager.GetString("ExhibitionStand", Resources_Sv.Culture);
+			}
+		}
+
+		internal static string OnCamera
+		{
+			get
+			{
+				return Resources_Sv.ResourceManager.GetString("OnCamera", Resources_Sv.Culture);
+			}
+		}
+
+		internal static string ProgramCannotRunAlone
+		{
+			get
+			{
+				return Resources_Sv.ResourceManager.GetString("ProgramCannotRunAlone", Resources_Sv.Culture);
+			}
+		}
+
+		internal static string Prompting
+		{
+			get
+			{
+				return Resources_Sv.ResourceManager.GetString("Prompting", Resources_Sv.Culture);
+			}
+		}
+
+		internal static string Save
+		{
+			get
+			{
+				return Resources_Sv.ResourceManager.GetString("Save", Resources_Sv.Culture);
+			}
+		}
+
+		internal static string SaveFileSuccess
+		{
+			get
+			{
+				return Resources_Sv.ResourceManager.GetString("SaveFileSuccess", Resources_Sv.Culture);
+			}
+		}
+
+		internal static string Stop
+		{
+			get
+			{
+				return Resources_Sv.ResourceManager.GetString("Stop", Resources_Sv.Culture);
+			}
+		}
+	}
+}

@@ -1,0 +1,106 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Globalization;
+using System.Resources;
+using System.Runtime.CompilerServices;
+
+namespace Vidicon.Properties
+{
+	[DebuggerNonUserCode]
+	[GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
+	internal class Resources_En
+	{
+		internal Resources_En()
+		{
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		internal static ResourceManager ResourceManager
+		{
+			get
+			{
+				bool flag = Resources_En.resourceMan == null;
+				if (flag)
+				{
+					ResourceManager resourceManager = new ResourceManager("Vidicon.Properties.Resources_En", typeof(Resources_En).Assembly);
+					Resources_En.resourceMan = RuntimeHelpers.GetObjectValue(resourceManager);
+				}
+				return (ResourceManager)Resources_En.resourceMan;
+			}
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		internal static CultureInfo Culture
+		{
+			get
+			{
+				return (CultureInfo)Resources_En.resourceCulture;
+			}
+			set
+			{
+				Resources_En.resourceCulture = value;
+			}
+		}
+
+		internal static string ExhibitionStand
+		{
+			get
+			{
+				return Resources_En.ResourceManager.GetString("ExhibitionStand", Resources_En.Culture);
+			}
+		}
+
+		internal static string OnCamera
+		{
+			get
+			{
+				return Resources_En.ResourceManager.GetString("OnCamera", Resources_En.Culture);
+			}
+		}
+
+		internal static string ProgramCannotRunAlone
+		{
+			get
+			{
+				return Resources_En.ResourceManager.GetString("ProgramCannotRunAlone", Resources_En.Culture);
+			}
+		}
+
+		internal static string Prompting
+		{
+			get
+			{
+				return Resources_En.ResourceManager.GetString("Prompting", Resources_En.Culture);
+			}
+		}
+
+		internal static string Save
+		{
+			get
+			{
+				return Resources_En.ResourceManager.GetString("Save", Resources_En.Culture);
+			}
+		}
+
+		internal static string SaveFileSuccess
+		{
+			get
+			{
+				return Resources_En.ResourceManager.GetString("SaveFileSuccess", Resources_En.Culture);
+			}
+		}
+
+		internal static string Stop
+		{
+			get
+			{
+				return Resources_En.ResourceManager.GetString("Stop", Resources_En.Culture);
+			}
+		}
+
+		private static object resourceMan;
+
+		private static object resourceCulture;
+	}
+}

@@ -1,0 +1,26 @@
+using System.CodeDom.Compiler;
+using System.Configuration;
+using System.Runtime.CompilerServices;
+using Vidicon.Properties;
+
+namespace Vidicon.Properties
+{
+	[GeneratedCode("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "10.0.0.0")]
+	internal sealed class Settings : ApplicationSettingsBase
+	{
+		private static Settings defaultInstance;
+
+		public static Settings Default
+		{
+			get
+			{
+				return Settings.defaultInstance;
+			}
+		}
+
+		static Settings()
+		{
+			Settings.defaultInstance = (Settings)SettingsBase.Synchronized(new Settings());
+		}
+	}
+}
