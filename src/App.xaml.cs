@@ -40,7 +40,7 @@ namespace Vidicon
                 Application.Current.Shutdown();
                 return;
             }
-            Window window = new VideoFormV2();
+            Window window = new MainWindow();
             window.Show();
         }
 
@@ -67,7 +67,6 @@ namespace Vidicon
         [DebuggerNonUserCode]
         public void InitializeComponent()
         {
-            this.StartupUri = new Uri("VideoForm.xaml", UriKind.Relative);
             this.Startup += this.App_Startup;
         }
 
