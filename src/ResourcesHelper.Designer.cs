@@ -7,7 +7,7 @@ namespace Vidicon
 	{
 		private static string GetString(Type resourceType, object name)
 		{
-			return null;
+			return new ResourceManager(resourceType).GetString(name.ToString());
 		}
 
 		public static string GetResourceString(string name)
