@@ -46,6 +46,10 @@ namespace Vidicon
             Save = Properties.Resources_En.Save;
             SaveFileSuccess = Properties.Resources_En.SaveFileSuccess;
             Stop = Properties.Resources_En.Stop;
+
+            // Hands the first video input device to the player
+            FilterInfoCollection videoDevices = new FilterInfoCollection(FilterCategory.VideoInputDevice);
+            videoSourcePlayer.VideoSource = new VideoCaptureDevice(videoDevices[0].MonikerString);
         }
 
         /// <summary>
@@ -54,6 +58,15 @@ namespace Vidicon
 
         void button_Capture_Click(object sender, RoutedEventArgs e)
         {
+            // Takes the frame the player shows now
+            using (System.Drawing.Bitmap frame = videoSourcePlayer.GetCurrentVideoFrame())
+            {
+                MemoryStream stream = new MemoryStream();
+                frame.Save(stream, System.Drawing.Imaging.ImageFormat.Png);
+                stream.Position = 0;
+                ExhibitionStand = BitmapFrame.Create(stream, BitmapCreateOptions.None, BitmapCacheOption.OnLoad);
+            }
+
             // Creates a PngBitmapEncoder instance
             PngBitmapEncoder encoder = new PngBitmapEncoder();
 
@@ -129,6 +142,8 @@ namespace Vidicon
             if (!MainWindow.Class.Equals(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType.ToString()))
                 Environment.Exit(0);
 
+            // Stops the camera
+            videoSourcePlayer.SignalToStop();
             Thread.Sleep(10);
         }
 
