@@ -25,7 +25,7 @@ namespace Vidicon
 
         private void App_Startup(object sender, StartupEventArgs e)
         {
-            object @object = Registry.GetValue("HKEY_LOCAL_MACHINE\\SOFTWARE\\ALVEMEXCommon", "ALVEMEXCommon", Application.Current.ToString());
+            object @object = Registry.GetValue("HKEY_LOCAL_MACHINE\\SOFTWARE\\ALVEMEXCommon", "ALVEMEXCommon", null);
             if (@object == null)
             {
                 MessageBox.Show(string.Concat(new object[]
