@@ -61,6 +61,9 @@ namespace Vidicon
             // Takes the frame the player shows now
             using (System.Drawing.Bitmap frame = videoSourcePlayer.GetCurrentVideoFrame())
             {
+                // No frame yet: the camera has not been started
+                if (frame == null)
+                    return;
                 MemoryStream stream = new MemoryStream();
                 frame.Save(stream, System.Drawing.Imaging.ImageFormat.Png);
                 stream.Position = 0;
