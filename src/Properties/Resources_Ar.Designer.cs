@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Globalization;
 using System.Resources;
-using System.Runtime.CompilerServices;
 
 namespace Vidicon.Properties
 {
@@ -20,13 +19,11 @@ namespace Vidicon.Properties
 		{
 			get
 			{
-				bool flag = Resources_Ar.resourceMan == null;
-				if (flag)
+				if (Resources_Ar.resourceMan == null)
 				{
-					ResourceManager resourceManager = new ResourceManager("Vidicon.Properties.Resources_Ar", typeof(Resources_Ar).Assembly);
-					Resources_Ar.resourceMan = RuntimeHelpers.GetObjectValue(resourceManager);
+					Resources_Ar.resourceMan = new ResourceManager("Vidicon.Properties.Resources_Ar", typeof(Resources_Ar).Assembly);
 				}
-				return (ResourceManager)Resources_Ar.resourceMan;
+				return Resources_Ar.resourceMan;
 			}
 		}
 
@@ -35,7 +32,7 @@ namespace Vidicon.Properties
 		{
 			get
 			{
-				return (CultureInfo)Resources_Ar.resourceCulture;
+				return Resources_Ar.resourceCulture;
 			}
 			set
 			{
@@ -99,8 +96,8 @@ namespace Vidicon.Properties
 			}
 		}
 
-		private static object resourceMan;
+		private static ResourceManager resourceMan;
 
-		private static object resourceCulture;
+		private static CultureInfo resourceCulture;
 	}
 }

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Globalization;
 using System.Resources;
-using System.Runtime.CompilerServices;
 
 namespace Vidicon.Properties
 {
@@ -20,13 +19,11 @@ namespace Vidicon.Properties
 		{
 			get
 			{
-				bool flag = Resources_En.resourceMan == null;
-				if (flag)
+				if (Resources_En.resourceMan == null)
 				{
-					ResourceManager resourceManager = new ResourceManager("Vidicon.Properties.Resources_En", typeof(Resources_En).Assembly);
-					Resources_En.resourceMan = RuntimeHelpers.GetObjectValue(resourceManager);
+					Resources_En.resourceMan = new ResourceManager("Vidicon.Properties.Resources_En", typeof(Resources_En).Assembly);
 				}
-				return (ResourceManager)Resources_En.resourceMan;
+				return Resources_En.resourceMan;
 			}
 		}
 
@@ -35,7 +32,7 @@ namespace Vidicon.Properties
 		{
 			get
 			{
-				return (CultureInfo)Resources_En.resourceCulture;
+				return Resources_En.resourceCulture;
 			}
 			set
 			{
@@ -99,8 +96,8 @@ namespace Vidicon.Properties
 			}
 		}
 
-		private static object resourceMan;
+		private static ResourceManager resourceMan;
 
-		private static object resourceCulture;
+		private static CultureInfo resourceCulture;
 	}
 }

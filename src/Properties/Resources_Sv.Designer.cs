@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Globalization;
 using System.Resources;
-using System.Runtime.CompilerServices;
 
 namespace Vidicon.Properties
 {
@@ -15,22 +14,20 @@ namespace Vidicon.Properties
 		{
 		}
 
-		private static object resourceMan;
+		private static ResourceManager resourceMan;
 
-		private static object resourceCulture;
+		private static CultureInfo resourceCulture;
 
 		[EditorBrowsable(EditorBrowsableState.Advanced)]
 		internal static ResourceManager ResourceManager
 		{
 			get
 			{
-				bool flag = Resources_Sv.resourceMan == null;
-				if (flag)
+				if (Resources_Sv.resourceMan == null)
 				{
-					ResourceManager resourceManager = new ResourceManager("Vidicon.Properties.Resources_Sv", typeof(Resources_Sv).Assembly);
-					Resources_Sv.resourceMan = RuntimeHelpers.GetObjectValue(resourceManager);
+					Resources_Sv.resourceMan = new ResourceManager("Vidicon.Properties.Resources_Sv", typeof(Resources_Sv).Assembly);
 				}
-				return (ResourceManager)Resources_Sv.resourceMan;
+				return Resources_Sv.resourceMan;
 			}
 		}
 
@@ -39,7 +36,7 @@ namespace Vidicon.Properties
 		{
 			get
 			{
-				return (CultureInfo)Resources_Sv.resourceCulture;
+				return Resources_Sv.resourceCulture;
 			}
 			set
 			{
