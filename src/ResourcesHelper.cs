@@ -12,85 +12,73 @@ namespace Vidicon
 
 		public static string GetResourceString(string name)
 		{
-			bool flag = !App.Class.Equals("Vidicon.");
-			if (flag)
+			if (!App.Class.Equals("Vidicon."))
 			{
 				return ResourcesHelper.GetString(typeof(Properties.Resources), name);
 			}
 			string language = App.language;
-			bool flag2 = language.Equals("b3mo1h3O015HPab0mKg", StringComparison.CurrentCultureIgnoreCase) || language.Equals("en-ZA", StringComparison.CurrentCultureIgnoreCase) || language.Equals("en-PH", StringComparison.CurrentCultureIgnoreCase);
 			string result;
-			if (flag2)
+			if (language.Equals("b3mo1h3O015HPab0mKg", StringComparison.CurrentCultureIgnoreCase) || language.Equals("en-ZA", StringComparison.CurrentCultureIgnoreCase) || language.Equals("en-PH", StringComparison.CurrentCultureIgnoreCase))
 			{
 				result = ResourcesHelper.GetString(typeof(Properties.Resources_En), name);
 			}
 			else
 			{
-				bool flag3 = language.Equals("zh-CN", StringComparison.CurrentCultureIgnoreCase);
-				if (flag3)
+				if (language.Equals("zh-CN", StringComparison.CurrentCultureIgnoreCase))
 				{
 					result = ResourcesHelper.GetString(typeof(Properties.Resources_Zh), name);
 				}
 				else
 				{
-					bool flag4 = language.Equals("fr-FR", StringComparison.CurrentCultureIgnoreCase);
-					if (flag4)
+					if (language.Equals("fr-FR", StringComparison.CurrentCultureIgnoreCase))
 					{
 						result = ResourcesHelper.GetString(typeof(Properties.Resources_Fr), name);
 					}
 					else
 					{
-						bool flag5 = language.Equals("de-AT", StringComparison.CurrentCultureIgnoreCase) || language.Equals("de-LI", StringComparison.CurrentCultureIgnoreCase) || language.Equals("de-LU", StringComparison.CurrentCultureIgnoreCase) || language.Equals("de-CH", StringComparison.CurrentCultureIgnoreCase) || language.Equals("de-DE", StringComparison.CurrentCultureIgnoreCase) || language.Equals("de-BE", StringComparison.CurrentCultureIgnoreCase);
-						if (flag5)
+						if (language.Equals("de-AT", StringComparison.CurrentCultureIgnoreCase) || language.Equals("de-LI", StringComparison.CurrentCultureIgnoreCase) || language.Equals("de-LU", StringComparison.CurrentCultureIgnoreCase) || language.Equals("de-CH", StringComparison.CurrentCultureIgnoreCase) || language.Equals("de-DE", StringComparison.CurrentCultureIgnoreCase) || language.Equals("de-BE", StringComparison.CurrentCultureIgnoreCase))
 						{
 							result = ResourcesHelper.GetString(typeof(Properties.Resources_De), name);
 						}
 						else
 						{
-							bool flag6 = language.Equals("da-DK", StringComparison.CurrentCultureIgnoreCase);
-							if (flag6)
+							if (language.Equals("da-DK", StringComparison.CurrentCultureIgnoreCase))
 							{
 								result = ResourcesHelper.GetString(typeof(Properties.Resources_Da), name);
 							}
 							else
 							{
-								bool flag7 = language.Equals("nl-NL", StringComparison.CurrentCultureIgnoreCase) || language.Equals("nl-BE", StringComparison.CurrentCultureIgnoreCase);
-								if (flag7)
+								if (language.Equals("nl-NL", StringComparison.CurrentCultureIgnoreCase) || language.Equals("nl-BE", StringComparison.CurrentCultureIgnoreCase))
 								{
 									result = ResourcesHelper.GetString(typeof(Properties.Resources_Nl), name);
 								}
 								else
 								{
-									bool flag8 = language.Equals("id-ID", StringComparison.CurrentCultureIgnoreCase);
-									if (flag8)
+									if (language.Equals("id-ID", StringComparison.CurrentCultureIgnoreCase))
 									{
 										result = ResourcesHelper.GetString(typeof(Properties.Resources_Id), name);
 									}
 									else
 									{
-										bool flag9 = language.Equals("sv-FI", StringComparison.CurrentCultureIgnoreCase) || language.Equals("sv-SE", StringComparison.CurrentCultureIgnoreCase);
-										if (flag9)
+										if (language.Equals("sv-FI", StringComparison.CurrentCultureIgnoreCase) || language.Equals("sv-SE", StringComparison.CurrentCultureIgnoreCase))
 										{
 											result = ResourcesHelper.GetString(typeof(Properties.Resources_Sv), name);
 										}
 										else
 										{
-											bool flag10 = language.Equals("th-TH", StringComparison.CurrentCultureIgnoreCase);
-											if (flag10)
+											if (language.Equals("th-TH", StringComparison.CurrentCultureIgnoreCase))
 											{
 												result = ResourcesHelper.GetString(typeof(Properties.Resources_Th), name);
 											}
 											else
 											{
-												bool flag11 = language.Equals("ar-DZ", StringComparison.CurrentCultureIgnoreCase) || language.Equals("ar-BH", StringComparison.CurrentCultureIgnoreCase) || language.Equals("ar-EG", StringComparison.CurrentCultureIgnoreCase) || language.Equals("ar-IQ", StringComparison.CurrentCultureIgnoreCase) || language.Equals("ar-JO", StringComparison.CurrentCultureIgnoreCase) || language.Equals("ar-KW", StringComparison.CurrentCultureIgnoreCase) || language.Equals("ar-LB", StringComparison.CurrentCultureIgnoreCase) || language.Equals("ar-LY", StringComparison.CurrentCultureIgnoreCase) || language.Equals("ar-MA", StringComparison.CurrentCultureIgnoreCase) || language.Equals("ar-OM", StringComparison.CurrentCultureIgnoreCase) || language.Equals("ar-QA", StringComparison.CurrentCultureIgnoreCase) || language.Equals("ar-SA", StringComparison.CurrentCultureIgnoreCase) || language.Equals("ar-SY", StringComparison.CurrentCultureIgnoreCase) || language.Equals("ar-TN", StringComparison.CurrentCultureIgnoreCase) || language.Equals("ar-AE", StringComparison.CurrentCultureIgnoreCase) || language.Equals("ar-YE", StringComparison.CurrentCultureIgnoreCase);
-												if (flag11)
+												if (language.Equals("ar-DZ", StringComparison.CurrentCultureIgnoreCase) || language.Equals("ar-BH", StringComparison.CurrentCultureIgnoreCase) || language.Equals("ar-EG", StringComparison.CurrentCultureIgnoreCase) || language.Equals("ar-IQ", StringComparison.CurrentCultureIgnoreCase) || language.Equals("ar-JO", StringComparison.CurrentCultureIgnoreCase) || language.Equals("ar-KW", StringComparison.CurrentCultureIgnoreCase) || language.Equals("ar-LB", StringComparison.CurrentCultureIgnoreCase) || language.Equals("ar-LY", StringComparison.CurrentCultureIgnoreCase) || language.Equals("ar-MA", StringComparison.CurrentCultureIgnoreCase) || language.Equals("ar-OM", StringComparison.CurrentCultureIgnoreCase) || language.Equals("ar-QA", StringComparison.CurrentCultureIgnoreCase) || language.Equals("ar-SA", StringComparison.CurrentCultureIgnoreCase) || language.Equals("ar-SY", StringComparison.CurrentCultureIgnoreCase) || language.Equals("ar-TN", StringComparison.CurrentCultureIgnoreCase) || language.Equals("ar-AE", StringComparison.CurrentCultureIgnoreCase) || language.Equals("ar-YE", StringComparison.CurrentCultureIgnoreCase))
 												{
 													result = ResourcesHelper.GetString(typeof(Properties.Resources_Ar), name);
 												}
 												else
 												{
-													bool flag12 = language.Equals("sk-SK", StringComparison.CurrentCultureIgnoreCase);
-													if (flag12)
+													if (language.Equals("sk-SK", StringComparison.CurrentCultureIgnoreCase))
 													{
 														result = ResourcesHelper.GetString(typeof(Properties.Resources_Sk), name);
 													}
