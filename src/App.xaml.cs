@@ -25,8 +25,8 @@ namespace Vidicon
 
         private void App_Startup(object sender, StartupEventArgs e)
         {
-            object @object = Registry.GetValue("HKEY_LOCAL_MACHINE\\SOFTWARE\\ALVEMEXCommon", "ALVEMEXCommon", null);
-            if (@object == null)
+            object commonComponent = Registry.GetValue("HKEY_LOCAL_MACHINE\\SOFTWARE\\ALVEMEXCommon", "ALVEMEXCommon", null);
+            if (commonComponent == null)
             {
                 MessageBox.Show(string.Concat(new object[]
                 {
