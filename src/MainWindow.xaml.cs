@@ -168,16 +168,16 @@ namespace Vidicon
             // "Запуск" must match the Content given to button_Play in the XAML, or the initial
             // label is never switched. The Prompting check runs before the Stop check, and an
             // English Prompting no longer matches any Stop text, so a label changes at most once.
-            if (button_Play.Content.Equals(Properties.Resources_De.Prompting.ToString()) || button_Play.Content.Equals(Properties.Resources_Id.Prompting.ToString()) || button_Play.Content.Equals(Properties.Resources_Nl.Prompting.ToString()) || button_Play.Content.Equals("Запуск"))
+            if (button_Play.Content.Equals(Properties.Resources_De.Prompting) || button_Play.Content.Equals(Properties.Resources_Id.Prompting) || button_Play.Content.Equals(Properties.Resources_Nl.Prompting) || button_Play.Content.Equals("Запуск"))
                 button_Play.Content = Prompting;
 
             // "Сохранить как" must match the initial Content of button_Capture in the XAML.
-            if (button_Capture.Content.Equals(Properties.Resources_De.Save.ToString()) || button_Capture.Content.Equals(Properties.Resources_Id.Save.ToString()) || button_Capture.Content.Equals(Properties.Resources_Nl.Save.ToString()) || button_Capture.Content.Equals("Сохранить как"))
+            if (button_Capture.Content.Equals(Properties.Resources_De.Save) || button_Capture.Content.Equals(Properties.Resources_Id.Save) || button_Capture.Content.Equals(Properties.Resources_Nl.Save) || button_Capture.Content.Equals("Сохранить как"))
                 button_Capture.Content = Save;
 
             // Only catches a Stop label, which is shown while the camera runs. This keeps the
             // button text in step with the running state after the switch.
-            if (button_Play.Content.Equals(Properties.Resources_De.Stop.ToString()) || button_Play.Content.Equals(Properties.Resources_Id.Stop.ToString()) || button_Play.Content.Equals(Properties.Resources_Nl.Stop.ToString()) || button_Play.Content.Equals("Стоп"))
+            if (button_Play.Content.Equals(Properties.Resources_De.Stop) || button_Play.Content.Equals(Properties.Resources_Id.Stop) || button_Play.Content.Equals(Properties.Resources_Nl.Stop) || button_Play.Content.Equals("Стоп"))
                 button_Play.Content = Stop;
         }
     }
